@@ -93,8 +93,9 @@ namespace jSQLEditor
                 return new XElement(f.GetType().Name, children);
             }
 
+            // A fragment without tokens has both indexes at -1 and so holds no text.
             return new XElement(f.GetType().Name, string.Concat(f.ScriptTokenStream
-                .Skip(f.FirstTokenIndex).Take(f.LastTokenIndex - f.FirstTokenIndex + 1).Select(t => t.Text)));
+                .Where((t, i) => i >= f.FirstTokenIndex && i <= f.LastTokenIndex).Select(t => t.Text)));
         }
     }
 }
