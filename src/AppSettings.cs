@@ -166,7 +166,8 @@ namespace jSQLEditor
                     par.Size = cfg.winSize;
                     par.Location = cfg.winLoc;
                 }
-                par.WindowState = cfg.winState;
+                // A window closed while minimized starts in the Normal state.
+                par.WindowState = cfg.winState == FormWindowState.Minimized ? FormWindowState.Normal : cfg.winState;
 
                 // select palette 
                 if (cfg.selectedTheme == 0)

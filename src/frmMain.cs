@@ -132,6 +132,12 @@ namespace jSQLEditor
 
             // A new tab always starts with the default settings, not those of the active tab.
             AddPageEditor(new SettingsDef().defaultSettings, appFont );
+
+            // Only its name and size were read, so a font made here is released.
+            if (this.settings.AppFontSettings.AppFont == null)
+            {
+                appFont.Dispose();
+            }
         }
 
         private void navMain_MouseDoubleClick(object sender, MouseEventArgs e)
@@ -224,7 +230,9 @@ namespace jSQLEditor
                 // buttons.
                 if (this.navMain.Pages.Count > 0)
                 {
-                    this.navMain.Pages.Remove(this.navMain.SelectedPage);
+                    var page = this.navMain.SelectedPage;
+                    this.navMain.Pages.Remove(page);
+                    page.Dispose();
                 }
             }
 
@@ -253,14 +261,18 @@ namespace jSQLEditor
 
         private void btnAbout_Click(object sender, EventArgs e)
         {
-            frmAbout frm = new frmAbout();
-            frm.ShowDialog();
+            using (frmAbout frm = new frmAbout())
+            {
+                frm.ShowDialog();
+            }
         }
 
         private void btnSettings_Click(object sender, EventArgs e)
         {
-            frmSettings frm = new frmSettings(this);
-            frm.ShowDialog();
+            using (frmSettings frm = new frmSettings(this))
+            {
+                frm.ShowDialog();
+            }
         }
     }
 }
