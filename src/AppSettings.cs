@@ -153,10 +153,9 @@ namespace jSQLEditor
             { 
                 // Read the file
                 string jsonString = File.ReadAllText(filePath);
-                CfgRecord cfg = new CfgRecord(); 
                 
                 // Deserialize the JSON string to CfgRecord class
-                cfg = JsonConvert.DeserializeObject<CfgRecord>(jsonString);
+                CfgRecord cfg = JsonConvert.DeserializeObject<CfgRecord>(jsonString);
 
                 // position only when normal state exists
                 if (cfg.winState == FormWindowState.Normal)
