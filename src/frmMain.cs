@@ -33,16 +33,16 @@ namespace jSQLEditor
             // a palette set during loading does not restart the application.
             this.settings.LoadSettings();
 
-            var myNewMenu = new ContextMenuStrip();
-            this.btnThemeStrip.DropDown = myNewMenu;
+            var themeMenu = new ContextMenuStrip();
+            this.btnThemeStrip.DropDown = themeMenu;
 
 
-            myNewMenu.Items.Add("Office 2010 Blue", null, (s, e) =>
+            themeMenu.Items.Add("Office 2010 Blue", null, (s, e) =>
             {
                 kryptonManager.GlobalPaletteMode = Krypton.Toolkit.PaletteMode.Office2010Blue;
             });
 
-            myNewMenu.Items.Add("Office 2010 Black", null, (s, e) =>
+            themeMenu.Items.Add("Office 2010 Black", null, (s, e) =>
             {
                 kryptonManager.GlobalPaletteMode = Krypton.Toolkit.PaletteMode.Office2010Black;
             });
